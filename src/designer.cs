@@ -396,6 +396,7 @@ namespace FendaVex
 		{
 			// A new page is built on every click, so values typed into an earlier settings page
 			// are not kept.
+			ethernetPage?.Dispose();
 			ethernetPage = new ethernetSettingsPage();
 			ethernetPage.back.Click += new EventHandler(Back);
 			ethernetPage.Dock = DockStyle.Fill;
@@ -412,6 +413,7 @@ namespace FendaVex
 
 		private void WifiOnClick(object sender, EventArgs e)
 		{
+			wifiPage?.Dispose();
 			wifiPage = new WiFisettingsPage();
 			wifiPage.back.Click += new EventHandler(Back);
 			wifiPage.Dock = DockStyle.Fill;
@@ -422,6 +424,7 @@ namespace FendaVex
 
 		private void LoraOnClick(object sender, EventArgs e)
 		{
+			loraPage?.Dispose();
 			loraPage = new loraSettingsPage();
 			loraPage.back.Click += new EventHandler(Back);
 			loraPage.Dock = DockStyle.Fill;
@@ -432,6 +435,7 @@ namespace FendaVex
 
 		private void rs232OnClick(object sender, EventArgs e)
 		{
+			rs232Page?.Dispose();
 			rs232Page = new rs232SettingsPage();
 			rs232Page.back.Click += new EventHandler(Back);
 			rs232Page.Dock = DockStyle.Fill;
@@ -442,6 +446,7 @@ namespace FendaVex
 
 		private void EthernetOutOnClick(object sender, EventArgs e)
 		{
+			ethernetOutPage_?.Dispose();
 			ethernetOutPage_ = new ethernetOutPage();
 			ethernetOutPage_.back.Click += new EventHandler(Back);
 			ethernetOutPage_.Dock = DockStyle.Fill;
