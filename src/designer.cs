@@ -84,12 +84,7 @@ namespace FendaVex
 
 		private void DisposeComponents()
 		{
-			IContainer container = components;
-			if (container != null)
-			{
-				container.Dispose();
-			}
-			GC.KeepAlive(this);
+			components?.Dispose();
 		}
 
 		private void InitializeComponent()
@@ -374,14 +369,12 @@ namespace FendaVex
 				// Ports are listed only during the first load; later changes to the port list need
 				// the reload button.
 				comports.Items.Clear();
-				string[] portNames = SerialPort.GetPortNames();
-				foreach (string item in portNames)
+				foreach (string item in SerialPort.GetPortNames())
 				{
 					comports.Items.Add(item);
 				}
 			}
 			mainPanel.Controls.Add(homePage_);
-			GC.KeepAlive(this);
 		}
 
 		private void DebugOnClick(object sender, EventArgs e)
@@ -389,7 +382,6 @@ namespace FendaVex
 			debugPage.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(debugPage);
-			GC.KeepAlive(this);
 		}
 
 		private void EthernetOnClick(object sender, EventArgs e)
@@ -402,7 +394,6 @@ namespace FendaVex
 			ethernetPage.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(ethernetPage);
-			GC.KeepAlive(this);
 		}
 
 		private void Back(object sender, EventArgs e)
@@ -419,7 +410,6 @@ namespace FendaVex
 			wifiPage.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(wifiPage);
-			GC.KeepAlive(this);
 		}
 
 		private void LoraOnClick(object sender, EventArgs e)
@@ -430,7 +420,6 @@ namespace FendaVex
 			loraPage.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(loraPage);
-			GC.KeepAlive(this);
 		}
 
 		private void rs232OnClick(object sender, EventArgs e)
@@ -441,7 +430,6 @@ namespace FendaVex
 			rs232Page.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(rs232Page);
-			GC.KeepAlive(this);
 		}
 
 		private void EthernetOutOnClick(object sender, EventArgs e)
@@ -452,7 +440,6 @@ namespace FendaVex
 			ethernetOutPage_.Dock = DockStyle.Fill;
 			mainPanel.Controls.Clear();
 			mainPanel.Controls.Add(ethernetOutPage_);
-			GC.KeepAlive(this);
 		}
 
 		private void successShow()
@@ -461,7 +448,6 @@ namespace FendaVex
 			homePage_.configTimer.Start();
 			homePage_.configL.Visible = true;
 			homePage_.configL.Text = "CONFIGURED!";
-			GC.KeepAlive(this);
 		}
 
 		private void updateText(string data)
@@ -469,7 +455,6 @@ namespace FendaVex
 			// This writes to a control, so it must run on the UI thread. SerialPort raises
 			// DataReceived on a worker thread.
 			debugPage.debugText.Text += data;
-			GC.KeepAlive(this);
 		}
 
 		protected override void Dispose(bool disposing)
