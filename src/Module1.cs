@@ -4,7 +4,7 @@ namespace FendaVex
 	public static class Module1
 	{
 		// Set by design_Load once the home page is built.
-		public static bool tz;
+		public static bool homePageLoaded;
 
 		// The WiFi page's values, kept by its SAVE button.
 		public static bool wifiDhcp;

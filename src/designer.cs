@@ -337,12 +337,12 @@ namespace FendaVex
 			// Clearing first leaves the home page as the only control in mainPanel, whatever page
 			// was showing before.
 			mainPanel.Controls.Clear();
-			// Module1.tz makes this block run once, since Back calls design_Load again. Without it
+			// Module1.homePageLoaded makes this block run once, since Back calls design_Load again. Without it
 			// each return to the home page would build a new home page and attach a second set of
 			// handlers to the check boxes and buttons.
-			if (!Module1.tz)
+			if (!Module1.homePageLoaded)
 			{
-				Module1.tz = true;
+				Module1.homePageLoaded = true;
 				homePage_ = new homePage();
 				homePage_.check232.CheckedChanged += new EventHandler(check232_CheckedChanged);
 				homePage_.checkCable.CheckedChanged += new EventHandler(checkCable_CheckedChanged);
