@@ -337,9 +337,9 @@ namespace FendaVex
 			// Clearing first leaves the home page as the only control in mainPanel, whatever page
 			// was showing before.
 			mainPanel.Controls.Clear();
-			// Module1.homePageLoaded makes this block run once, since Back calls design_Load again. Without it
-			// each return to the home page would build a new home page and attach a second set of
-			// handlers to the check boxes and buttons.
+			// Module1.homePageLoaded makes this block run once, since Back calls design_Load again.
+			// Without it each return to the home page would build a new home page and attach a
+			// second set of handlers to the check boxes and buttons.
 			if (!Module1.homePageLoaded)
 			{
 				Module1.homePageLoaded = true;
